@@ -1,0 +1,26 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Needs a Text on this object; the rotation prints unrounded, like 45.25 as "Rotation 45.25°".
+/// </summary>
+public class PZGUIText : MonoBehaviour
+{
+    public float PZRotation;
+
+    public Slider PZSlider;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        PZRotation = PZSlider.GetComponent<Slider>().value;
+
+        Text m_Text = gameObject.GetComponent<Text>();
+        m_Text.text = "Rotation " + PZRotation + "°";
+    }
+}
