@@ -20,8 +20,7 @@ public class CamGUIText : MonoBehaviour
     {
         CameraRotation = CamSlider.GetComponent<Slider>().value;
 
-        Text m_Text = gameObject.GetComponent<Text>();
         // Value is printed unrounded, so 12.5 shows as "Rotation 12.5°".
-        m_Text.text = "Rotation " + CameraRotation + "°";
+        gameObject.GetComponent<Text>().text = "Rotation " + CameraRotation + "°";
     }
 }

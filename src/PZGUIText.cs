@@ -20,7 +20,6 @@ public class PZGUIText : MonoBehaviour
     {
         PZRotation = PZSlider.GetComponent<Slider>().value;
 
-        Text m_Text = gameObject.GetComponent<Text>();
-        m_Text.text = "Rotation " + PZRotation + "°";
+        gameObject.GetComponent<Text>().text = "Rotation " + PZRotation + "°";
     }
 }
