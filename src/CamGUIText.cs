@@ -18,7 +18,7 @@ public class CamGUIText : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        CameraRotation = CamSlider.GetComponent<Slider>().value;
+        CameraRotation = CamSlider.value;
 
         // Value is printed unrounded, so 12.5 shows as "Rotation 12.5°".
         gameObject.GetComponent<Text>().text = "Rotation " + CameraRotation + "°";

@@ -18,7 +18,7 @@ public class PZGUIText : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        PZRotation = PZSlider.GetComponent<Slider>().value;
+        PZRotation = PZSlider.value;
 
         gameObject.GetComponent<Text>().text = "Rotation " + PZRotation + "°";
     }
